@@ -153,7 +153,7 @@ namespace QuaviNia.XTime.Shop.ComponentModel
             else
             {
                 // Only the first configured entry with this field name is applied.
-                var des = Desensitizations.FirstOrDefault(t => t[0] == jt.Path.Split('.').Last());
+                var des = Desensitizations.FirstOrDefault(t => t?[0] == jt.Path.Split('.').Last());
                 if (des != null)
                 {
                     // Start and length are parsed from strings, so a non-number entry throws here
