@@ -53,7 +53,7 @@ public class DesensitizationAttributeTests
     }
 
     [Fact]
-    public void Leaves_short_values_two_part_entries_and_undeclared_results_whole()
+    public void Short_values_stay_whole_values_ending_inside_the_mask_get_all_of_it_two_part_entries_and_undeclared_results_are_skipped()
     {
         var attribute = new DesensitizationAttribute(null, "IdCard,3", "Phone,3,4");
         var customer = new Customer
