@@ -34,8 +34,6 @@ public class LocalizationResourceDictionary : Dictionary<Type, LocalizationResou
 
 public class LocalizationResource
 {
-    public Type ResourceType { get; }
-
     public string ResourceName { get; }
 
     public string DefaultCultureName { get; }
@@ -46,7 +44,6 @@ public class LocalizationResource
 
     public LocalizationResource(Type resourceType, string defaultCultureName)
     {
-        ResourceType = resourceType;
         ResourceName = resourceType.GetCustomAttribute<LocalizationResourceNameAttribute>()?.Name ?? resourceType.FullName;
         DefaultCultureName = defaultCultureName;
     }
