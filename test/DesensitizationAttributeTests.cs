@@ -30,7 +30,7 @@ public class DesensitizationAttributeTests
     }
 
     [Fact]
-    public void Masks_top_level_nested_list_and_json_string_fields_for_one_three_and_four_part_entries()
+    public void Masks_top_level_nested_list_and_json_string_fields_for_one_three_and_four_part_entries_in_an_object_or_a_list_result()
     {
         var attribute = new DesensitizationAttribute("Extra", "Name", "Phone,3,4", "IdCard，6，8，#");
         var customer = new Customer
@@ -50,6 +50,12 @@ public class DesensitizationAttributeTests
         Assert.Equal("Chri****her", masked.Contacts[0].Name);
         Assert.Equal("137****5678", masked.Contacts[0].Phone);
         Assert.Equal("139****5678", (string)JObject.Parse(masked.Extra)["Phone"]);
+
+        var list = (List<Customer>)Execute(attribute, new ObjectResult(new List<Customer> { customer }) { DeclaredType = typeof(List<Customer>) });
+
+        Assert.Equal("Alex****r", list[0].Name);
+        Assert.Equal("Chri****her", list[0].Contacts[0].Name);
+        Assert.Equal("139****5678", (string)JObject.Parse(list[0].Extra)["Phone"]);
     }
 
     [Fact]

@@ -83,9 +83,9 @@ namespace QuaviNia.XTime.Shop.ComponentModel
                 if (result.Value != null)
                 {
                     // Masking works on a JSON copy, so the response value is rebuilt from it
-                    // afterwards.
-                    var jobj = JObject.FromObject(result.Value);
-                    foreach (var jt in jobj.Values())
+                    // afterwards. A list is walked whole, the way a nested list is.
+                    var jobj = JToken.FromObject(result.Value);
+                    foreach (var jt in jobj is JArray ? new[] { jobj }.AsEnumerable() : jobj.Values())
                     {
                         CommonReplaceConverter(jt);
                     }
