@@ -91,14 +91,12 @@ namespace QuaviNia.XTime.Shop.ComponentModel
                     }
                     // Without a declared type the masked JSON is dropped and the response stays
                     // unmasked.
-                    var res = result.DeclaredType;
-
                     //4.反序列化
-                    if (res != null)
+                    if (result.DeclaredType != null)
                     {
                         // Values turned into "****" strings must still bind to the declared type,
                         // so mask only string-like fields.
-                        var resObj = JsonConvert.DeserializeObject(jobj.ToJsonStr(), res);
+                        var resObj = JsonConvert.DeserializeObject(jobj.ToJsonStr(), result.DeclaredType);
                         context.Result = new ObjectResult(resObj) { DeclaredType = result.DeclaredType };
                     }
 
